@@ -21,7 +21,7 @@ namespace OrderDomain.Model.DomainLayer.Entities
 
         public virtual string RecipientId { get; set; }
 
-        public virtual string VolvoId { get; set; }
+        public virtual string TorronixId { get; set; }
 
         public virtual string Lang { get; set; }
 
