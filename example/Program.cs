@@ -16,7 +16,8 @@ namespace OrderDomain.Example
   find-order ORDER_NO AMENDMENT USER SAME_CONTEXT REMINDER
   user-info USER
   stop-reminder ORDER_NO FLAG AMENDMENT USER SAME_CONTEXT
-  supplier-orders USER SAME_CONTEXT FIND_ALL_ORDERS";
+  supplier-orders USER SAME_CONTEXT FIND_ALL_ORDERS
+  order-doc ORDER_NO ORDER_VER USER SAME_CONTEXT";
 
         public static int Main(string[] args)
         {
@@ -36,6 +37,9 @@ namespace OrderDomain.Example
                     return 0;
                 case "supplier-orders":
                     Print(new SupplierAccessService().SupplierAccess(args[1], bool.Parse(args[2]), bool.Parse(args[3])));
+                    return 0;
+                case "order-doc":
+                    Print(new FindOrderDocService().FindOrderDoc(args[1], args[2], args[3], bool.Parse(args[4])));
                     return 0;
                 default:
                     Console.WriteLine(Usage);

@@ -1,12 +1,14 @@
 #!/usr/bin/env bash
 # Starts the stand-ins, as root: PostgreSQL 15 on 127.0.0.1:5433 behind the SQL Server stand-in on
-# 127.0.0.1:14330, with db/schema.sql loaded through it. With the argument "database" it starts only
-# these two (the tests host the other stand-ins themselves).
+# 127.0.0.1:14330, with db/schema.sql loaded through it, and the mail stand-in on port 25 for
+# smtp.mail.example. With the argument "database" it starts only the first two (the tests host the
+# other stand-ins themselves).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=/tmp/orderdomain-standins
 pg=/usr/lib/postgresql/15/bin
 [ -x $pg/postgres ] || { apt-get update -q && apt-get install -y -q postgresql-15; }
+grep -q "smtp.mail.example" /etc/hosts || echo "127.0.0.1 smtp.mail.example" >> /etc/hosts
 
 # What an earlier start left running is stopped first.
 [ -f $run/pids ] && { kill $(cat $run/pids) 2>/dev/null || true; }
@@ -29,4 +31,5 @@ start() { # name port: builds stubs/name and runs it in the background until the
 }
 start SqlServer 14330
 dotnet $run/SqlServer/SqlServer.dll load "$root/db/schema.sql" "Server=127.0.0.1,14330;Database=EPSEDUC;User Id=bot;Password=bot;Encrypt=false"
+[ "${1:-}" = database ] || start Smtp 25
 echo "stand-ins started; logs in $run"
