@@ -17,7 +17,8 @@ namespace OrderDomain.Example
   user-info USER
   stop-reminder ORDER_NO FLAG AMENDMENT USER SAME_CONTEXT
   supplier-orders USER SAME_CONTEXT FIND_ALL_ORDERS
-  order-doc ORDER_NO ORDER_VER USER SAME_CONTEXT";
+  order-doc ORDER_NO ORDER_VER USER SAME_CONTEXT
+  incident USER SUMMARY DESCRIPTION IMPACT URGENCY";
 
         public static int Main(string[] args)
         {
@@ -40,6 +41,9 @@ namespace OrderDomain.Example
                     return 0;
                 case "order-doc":
                     Print(new FindOrderDocService().FindOrderDoc(args[1], args[2], args[3], bool.Parse(args[4])));
+                    return 0;
+                case "incident":
+                    Console.WriteLine("incident {0}", new SnowIncidentService().CreateIncident(args[1], args[2], args[3], int.Parse(args[4]), int.Parse(args[5])));
                     return 0;
                 default:
                     Console.WriteLine(Usage);

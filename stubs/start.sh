@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts the stand-ins, as root: PostgreSQL 15 on 127.0.0.1:5433 behind the SQL Server stand-in on
-# 127.0.0.1:14330, with db/schema.sql loaded through it, and the mail stand-in on port 25 for
-# smtp.mail.example. With the argument "database" it starts only the first two (the tests host the
+# 127.0.0.1:14330, with db/schema.sql loaded through it, the mail stand-in on port 25 for
+# smtp.mail.example and the service desk stand-in on 127.0.0.1:18080. With the argument "database" it starts only the first two (the tests host the
 # other stand-ins themselves).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -31,5 +31,8 @@ start() { # name port: builds stubs/name and runs it in the background until the
 }
 start SqlServer 14330
 dotnet $run/SqlServer/SqlServer.dll load "$root/db/schema.sql" "Server=127.0.0.1,14330;Database=EPSEDUC;User Id=bot;Password=bot;Encrypt=false"
-[ "${1:-}" = database ] || start Smtp 25
+if [ "${1:-}" != database ]; then
+  start Smtp 25
+  start ServiceDesk 18080
+fi
 echo "stand-ins started; logs in $run"

@@ -35,7 +35,7 @@ namespace OrderDomain.Services.ServiceNowDev {
         private string display_valueField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string display_value {
             get {
                 return this.display_valueField;
