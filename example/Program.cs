@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using OrderDomain.Model.DomainLayer.Entities;
 using OrderDomain.Services.DomainLayer;
+using Volvo.NVS.Persistence.NHibernate.Repositories;
 
 namespace OrderDomain.Example
 {
@@ -18,7 +19,8 @@ namespace OrderDomain.Example
   stop-reminder ORDER_NO FLAG AMENDMENT USER SAME_CONTEXT
   supplier-orders USER SAME_CONTEXT FIND_ALL_ORDERS
   order-doc ORDER_NO ORDER_VER USER SAME_CONTEXT
-  incident USER SUMMARY DESCRIPTION IMPACT URGENCY";
+  incident USER SUMMARY DESCRIPTION IMPACT URGENCY
+  dealer-user USER";
 
         public static int Main(string[] args)
         {
@@ -45,9 +47,29 @@ namespace OrderDomain.Example
                 case "incident":
                     Console.WriteLine("incident {0}", new SnowIncidentService().CreateIncident(args[1], args[2], args[3], int.Parse(args[4]), int.Parse(args[5])));
                     return 0;
+                case "dealer-user":
+                    return PrintDealerUser(args[1]);
                 default:
                     Console.WriteLine(Usage);
                     return 1;
+            }
+        }
+
+        private static int PrintDealerUser(string userId)
+        {
+            using (var session = SessionProvider.GetNewSession(""))
+            {
+                var user = session.Get<DealerUser>(userId);
+                if (user == null)
+                {
+                    Console.WriteLine("no dealer user {0}", userId);
+                    return 1;
+                }
+                Console.WriteLine("dealer user {0} {1} {2} e-mail {3} dealer {4} supplier {5}", user.UserId, user.FirstName, user.LastName,
+                    user.IdEmail, user.DealerSupplier?.DealerId, user.DealerSupplier?.SupplierId);
+                foreach (var category in session.QueryOver<UserCategory>().Where(c => c.UserId == userId).List())
+                    Console.WriteLine("category {0}", category.Category);
+                return 0;
             }
         }
 

@@ -84,5 +84,24 @@ namespace OrderDomain.Model.DomainLayer.Entities
 
         public virtual string IdPorgLegal { get; set; }
 
+        /// <summary>
+        /// Compares the two key parts only, IdHandlr and IdPorg.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            Handler hObj = obj as Handler;
+            return hObj != null && IdHandlr == hObj.IdHandlr && IdPorg == hObj.IdPorg;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = GetType().GetHashCode();
+
+            hash = (hash * 397) ^ IdHandlr.GetHashCode();
+
+            hash = (hash * 397) ^ IdPorg.GetHashCode();
+            return hash;
+        }
+
     }
 }

@@ -19,7 +19,7 @@ namespace OrderDomain.Model.DomainLayer.Entities.Mappings
             });
             // DealerUser reuses the USERID key column, and with no cascade, saving a category
             // never saves or deletes the linked user.
-            ManyToOne(x => x.DealerUser, map => { map.Column("USERID"); map.Cascade(NHibernate.Mapping.ByCode.Cascade.None); });
+            ManyToOne(x => x.DealerUser, map => { map.Column("USERID"); map.Cascade(NHibernate.Mapping.ByCode.Cascade.None); map.Insert(false); map.Update(false); });
         }
 
     }
