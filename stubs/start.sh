@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # Starts the stand-ins, as root: PostgreSQL 15 on 127.0.0.1:5433 behind the SQL Server stand-in on
 # 127.0.0.1:14330, with db/schema.sql loaded through it, the mail stand-in on port 25 for
-# smtp.mail.example and the service desk stand-in on 127.0.0.1:18080. With the argument "database" it starts only the first two (the tests host the
-# other stand-ins themselves).
+# smtp.mail.example and the service desk stand-in on 127.0.0.1:18080. With the argument "database"
+# it starts only the first two (the tests host the other stand-ins themselves).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=/tmp/orderdomain-standins

@@ -58,7 +58,7 @@ namespace SqlServerStandIn
                     Send(reply.ToArray());
                 }
             }
-            catch (Exception e) when (e is IOException || e is SocketException || e is InvalidDataException || e is ObjectDisposedException)
+            catch (Exception e)
             {
                 Console.WriteLine("session ended: " + e.Message);
             }
