@@ -147,8 +147,9 @@ namespace SqlServerStandIn
             Long(count);
         }
 
-        public void Error(string message)
+        public void Error(Exception error)
         {
+            var message = error is PostgresException ? ((PostgresException)error).MessageText : error.Message;
             var server = "stand-in";
             Bytes(0xAA);
             UShort(4 + 1 + 1 + 2 + 2 * message.Length + 1 + 2 * server.Length + 1 + 4);

@@ -2,7 +2,6 @@
 // running what it is sent on its own PostgreSQL connection.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
@@ -130,11 +129,6 @@ namespace SqlServerStandIn
                     var length = request.Byte();
                     value = length == 0 ? null : length == 8 ? request.Long() : length == 4 ? (object)request.Int() : length == 2 ? (short)request.UShort() : (short)request.Byte();
                     break;
-                case 0x68: // BITN
-                    request.Byte();
-                    dbType = NpgsqlDbType.Boolean;
-                    value = request.Byte() == 0 ? null : (object)(request.Byte() != 0);
-                    break;
                 case 0x24: // GUIDN
                     request.Byte();
                     dbType = NpgsqlDbType.Uuid;
@@ -143,10 +137,7 @@ namespace SqlServerStandIn
                 case 0x6F: // DATETIMEN
                     request.Byte();
                     dbType = NpgsqlDbType.Timestamp;
-                    length = request.Byte();
-                    value = length == 0 ? null : length == 4
-                        ? SqlEpoch.AddDays(request.UShort()).AddMinutes(request.UShort())
-                        : (object)SqlEpoch.AddDays(request.Int()).AddMilliseconds(Math.Round(request.UInt() / 0.3));
+                    value = request.Byte() == 0 ? null : (object)SqlEpoch.AddDays(request.Int()).AddMilliseconds(Math.Round(request.UInt() / 0.3));
                     break;
                 case 0x2A: // DATETIME2N
                     var scale = request.Byte();
@@ -154,15 +145,15 @@ namespace SqlServerStandIn
                     length = request.Byte();
                     value = length == 0 ? null : (object)ReadDateTime2(request, length - 3, scale);
                     break;
-                case 0xE7: case 0xEF: case 0xA7: case 0xAF: // NVARCHAR, NCHAR, VARCHAR, CHAR
-                    var encoding = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.GetEncoding(1252);
+                case 0xE7: case 0xA7: // NVARCHAR, VARCHAR
+                    var encoding = type == 0xE7 ? Encoding.Unicode : Encoding.GetEncoding(1252);
                     var plp = request.UShort() == 0xFFFF;
                     request.Bytes(5);
                     dbType = NpgsqlDbType.Text;
                     var text = plp ? request.Plp() : request.ShortBytes();
                     value = text == null ? null : encoding.GetString(text);
                     break;
-                case 0xA5: case 0xAD: // VARBINARY, BINARY
+                case 0xA5: // VARBINARY
                     plp = request.UShort() == 0xFFFF;
                     dbType = NpgsqlDbType.Bytea;
                     value = plp ? request.Plp() : request.ShortBytes();
@@ -216,7 +207,7 @@ namespace SqlServerStandIn
             }
             catch (Exception e) when (!(e is IOException))
             {
-                reply.Error(e is PostgresException ? ((PostgresException)e).MessageText : e.Message);
+                reply.Error(e);
                 reply.Done(rpc ? DoneProc : Done, 0x02, 0);
                 return;
             }
@@ -239,10 +230,8 @@ namespace SqlServerStandIn
             {
                 if (kind == 5)
                 {
-                    var level = request.Byte();
                     EndTransaction(null, false);
-                    transaction = connection.BeginTransaction(level == 1 ? IsolationLevel.ReadUncommitted : level == 3 ? IsolationLevel.RepeatableRead
-                        : level == 4 ? IsolationLevel.Serializable : level == 5 ? IsolationLevel.Snapshot : IsolationLevel.ReadCommitted);
+                    transaction = connection.BeginTransaction();
                     reply.EnvChange(8, BitConverter.GetBytes(++transactionId), new byte[0]);
                 }
                 else if (kind == 7 || kind == 8)
@@ -256,7 +245,7 @@ namespace SqlServerStandIn
             }
             catch (Exception e) when (!(e is IOException))
             {
-                reply.Error(e is PostgresException ? ((PostgresException)e).MessageText : e.Message);
+                reply.Error(e);
                 reply.Done(Done, 0x02, 0);
                 return;
             }
