@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -52,7 +53,33 @@ namespace OrderDomain.Tests
                 Assert.Single(MailMessageMimeParser.ParseMessage(mail.Data).Attachments).ContentStream.CopyTo(attached);
                 Assert.Equal(document, attached.ToArray());
                 Assert.Contains("SubModule=OrderDoc", Assert.Single(log.Lines));
+                // The document written to the temp folder is closed once it is mailed.
+                Assert.DoesNotContain(Directory.GetFiles("/proc/self/fd"), fd => (new FileInfo(fd).LinkTarget ?? "").EndsWith("order10.pdf"));
             }
+        }
+
+        [Fact]
+        public void FindOrderDocMailsTheFirstFileWhenTheOrderHasSeveral()
+        {
+            Database.Insert("ORDERS.FILES", ("FILE_ID", 12), ("FILENAME", "second.pdf"), ("FILESIZE", 3),
+                ("FK_FILETYPE", "PDF"), ("ORDER_FILE", new byte[] { 1, 2, 3 }), ("FK_ORDER_ID", 10));
+
+            Assert.Equal(2, new FindOrderDocService().FindOrderDoc("N1", "A", "O1", false).Count);
+
+            Assert.True(SpinWait.SpinUntil(() => mailServer.ReceivedEmailCount > 0, 5000));
+            var attachment = Assert.Single(MailMessageMimeParser.ParseMessage(Assert.Single(mailServer.ReceivedEmail).Data).Attachments);
+            var attached = new MemoryStream();
+            attachment.ContentStream.CopyTo(attached);
+            Assert.EndsWith("order10.pdf", attachment.Name);
+            Assert.Equal(document, attached.ToArray());
+        }
+
+        [Fact]
+        public void FindOrderDocFailsWhenTheNumberAndVersionMatchSeveralOfTheUsersOrders()
+        {
+            Database.Order(12, "N1", "A", "O1", "R");
+
+            Assert.Throws<SqlException>(() => new FindOrderDocService().FindOrderDoc("N1", "A", "O1", false));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using OrderDomain.Services.DomainLayer;
 using Xunit;
 
@@ -48,12 +49,12 @@ namespace OrderDomain.Tests
         }
 
         [Fact]
-        public void FindOrderGivesAnEmptyListWhenTheUserHasTwoHandlerRows()
+        public void FindOrderFailsWhenTheUserHasTwoHandlerRows()
         {
             Database.Order(10, "N1", "A", "O1");
             Database.Handler(4, "U1", "S2");
 
-            Assert.Empty(new FindOrderService().FindOrder("N1", "A", "U1", false, false));
+            Assert.Throws<SqlException>(() => new FindOrderService().FindOrder("N1", "A", "U1", false, false));
         }
 
         [Fact]

@@ -53,10 +53,10 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             }
             catch (Exception ex)
             {
-                // Every failure, including a missing connection string, is swallowed and only kept
-                // in a static field shared by all instances; the caller gets an empty or partial
-                // list.
+                // Every failure, including a missing connection string, is kept in a static field
+                // shared by all instances and passed on to the caller.
                 _error = ex.ToString();
+                throw;
             }
             return orderDocDetails;
         }
@@ -90,7 +90,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
                                                SqlConnection connection)
         {
             // The subquery must yield at most one ORDER_ID, or SQL Server raises an error that
-            // ends up swallowed above. Only orders whose output process is 'P' or 'R' and whose
+            // reaches the caller. Only orders whose output process is 'P' or 'R' and whose
             // TORRONIX_ID equals the given user are matched, and only contacts with qualifier 'PD'
             // are joined.
             string orderDocQuery =
@@ -119,7 +119,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             var smtpServer = string.Empty;
             try
             {
-                MailMessage message = new MailMessage();
+                using MailMessage message = new MailMessage();
                 from = "noreply@mail.example";
                 to = toEmail;
                 smtpServer = "smtp.mail.example";
@@ -132,19 +132,20 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
                 if (string.IsNullOrEmpty(smtpServer))
                     throw new ArgumentNullException("SmtpServer");
                 Attachment attachment;
-                SmtpClient smtp = new SmtpClient(smtpServer);
+                using SmtpClient smtp = new SmtpClient(smtpServer);
                 attachment = new Attachment(filePath);
                 if (attachment != null)
                 {
                     message.Attachments.Add(attachment);
                 }
-                // The message and attachment are not disposed here, so the file written to the
-                // temp folder may stay open until collection.
+                // Both are disposed when the try block is left; the message disposes the
+                // attachment, which closes the file written to the temp folder.
                 smtp.Send(message);
             }
             catch (Exception ex)
             {
                 _error = ex.ToString();
+                throw;
             }
         }
 
@@ -167,24 +168,23 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
                         orderAdapter.Fill(ds);
                     }
                     // Runs inside the try, so a failure while writing or mailing the file is also
-                    // swallowed into the shared error field.
+                    // kept in the shared error field before it reaches the caller.
                     GenerateFile(orderId, ds);
                 }
             }
             catch (Exception ex)
             {
                 _error = ex.ToString();
+                throw;
             }
         }
 
         private static void GenerateFile(int orderId,DataSet ds)
         {
             IList<Files> getFilesDetail = new List<Files>();
-            // One Files object is reused for every row, so the list holds the same reference many
-            // times and ends with the values of the last row.
-            Files filesDetail = new Files();
             foreach (DataRow dataRowNext in ds.Tables[0].Rows)
             {
+                Files filesDetail = new Files();
                 filesDetail.FileId = dataRowNext["FILE_ID"].ToString();
                 filesDetail.Filename = dataRowNext["FILENAME"].ToString();
                 filesDetail.Filesize = Convert.ToInt32(dataRowNext["FILESIZE"]);
@@ -197,7 +197,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
                 getFilesDetail.Add(filesDetail);
             }
             // All three lookups filter on the same id as the query, so each just takes the first
-            // entry, which with the shared object is the last row's values.
+            // row's values.
             byte[] byteDatas = getFilesDetail.Where(x => x.FK_OrderId == orderId).Select(y => y.OrderFile).FirstOrDefault();
             var orderFilename = getFilesDetail.Where(x => x.FK_OrderId == orderId).Select(f => f.Filename).FirstOrDefault();
             var userEmail = getFilesDetail.Where(x => x.FK_OrderId == orderId).Select(f => f.UserEmail).FirstOrDefault();

@@ -38,9 +38,10 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             }
             catch (Exception ex)
             {
-                // Errors are swallowed into a static field shared by all instances, so a failed
-                // lookup looks the same as no match.
+                // Errors are kept in a static field shared by all instances and passed on, so a
+                // failed lookup does not look like no match.
                 _error = ex.ToString();
+                throw;
             }
             return orderDetails;
         }
@@ -75,7 +76,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
         {
             // Orders are matched by section: any handler in the same IDSECTN as the given user,
             // not only the user themselves, sees the order. If the user has several handler rows
-            // the subquery fails.
+            // the subquery fails and the error reaches the caller.
             string orderQuery =
                 "SELECT om.ORDER_ID, om.ORDER_NO, om.STATUS, om.STATUS_BUY, om.TORRONIX_ID, om.ORDER_VER, gh.IDSECTN FROM [dbserver.example].[EPSEDUC].[ORDERS].[MAIN] om JOIN [dbserver.example].[EPSEDUC].[GPSDATA].[HANDLER] gh on om.torronix_id = gh.iduserid WHERE om.ORDER_NO = @OrderNo AND om.ORDER_VER = @Amendment AND gh.idsectn = (SELECT idsectn FROM [dbserver.example].[EPSEDUC].[GPSDATA].[HANDLER] WHERE iduserid = @UserId)";
 
@@ -97,7 +98,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             var getUserInfo = new Handler();
             var ds = new DataSet();
 
-            // Unlike the other lookups here, database errors are not caught and reach the caller.
+            // Database errors are not caught here and reach the caller.
             using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionStr"].ConnectionString))
             {
                 string orderQuery =

@@ -23,8 +23,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
         /// </summary>
         public int StopRemindermail(string orderNo, bool flag, string amendment, string userId)
         {
-            // Stays 0 when the flag is false or the update throws; 1 means the update ran, not
-            // that any row changed.
+            // Stays 0 when the flag is false; 1 means the update ran, not that any row changed.
             var updateStatus = 0;
             try
             {
@@ -39,9 +38,10 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             }
             catch (Exception ex)
             {
-                // Errors are swallowed into a static field shared by all instances; the caller
-                // only sees 0.
+                // Errors are kept in a static field shared by all instances and passed on to the
+                // caller.
                 _error = ex.ToString();
+                throw;
             }
             return updateStatus;
         }
