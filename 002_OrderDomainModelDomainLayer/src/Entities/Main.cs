@@ -82,7 +82,7 @@ namespace OrderDomain.Model.DomainLayer.Entities
 
         public Main(string[] values)
         {
-            OrderNo = values.ToString();
+            OrderNo = values[0];
         }
 
         private string ParseNullString(string value)
