@@ -13,7 +13,6 @@ namespace OrderDomain.Services.DomainLayer
     public class FindOrderDocService:IFindOrderDocService
     {
 
-        private static UserLoginDO userlogin = new UserLoginDO();
         private IFindOrderDocRepository OrderDocRepository
         {
             get;
@@ -42,7 +41,7 @@ namespace OrderDomain.Services.DomainLayer
             // context. The list is returned either way, and it may be empty.
             if (isSameContext)
             {
-                userlogin = new UserLoginDO
+                var userlogin = new UserLoginDO
                 {
                     Application = "ePSBOT",
                     Name = string.Empty,

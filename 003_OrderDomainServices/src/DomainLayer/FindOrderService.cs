@@ -16,7 +16,6 @@ namespace OrderDomain.Services.DomainLayer
     public class FindOrderService:IFindOrderService
     {
 
-        private static UserLoginDO userlogin = new UserLoginDO();
         private ISession Session
         {
             get;
@@ -52,7 +51,7 @@ namespace OrderDomain.Services.DomainLayer
             // "Reminder".
             if (isSameContext | isReminder)
             {
-                userlogin = new UserLoginDO
+                var userlogin = new UserLoginDO
                 {
                     Application = "ePSBOT",
                     Name = string.Empty,

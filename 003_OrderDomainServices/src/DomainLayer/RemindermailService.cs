@@ -12,7 +12,6 @@ namespace OrderDomain.Services.DomainLayer
     public class RemindermailService:IRemindermailService
     {
 
-        private static UserLoginDO userlogin = new UserLoginDO();
         private IRemindermailRepository ReminderRepository
         {
             get;
@@ -39,7 +38,7 @@ namespace OrderDomain.Services.DomainLayer
             // whatever the flag is.
             if (isSameContext)
             {
-                userlogin = new UserLoginDO
+                var userlogin = new UserLoginDO
                 {
                     Application = "ePSBOT",
                     Name = string.Empty,

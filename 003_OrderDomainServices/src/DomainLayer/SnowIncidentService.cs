@@ -14,7 +14,6 @@ namespace OrderDomain.Services.DomainLayer
     public class SnowIncidentService:ISnowIncidentService
     {
 
-        private static UserLoginDO userlogin = new UserLoginDO();
         private IEventRepository eventRepository
         {
             get;
@@ -56,10 +55,21 @@ namespace OrderDomain.Services.DomainLayer
 
             };
 
-            insertResponse insertResponseObject = snowClient.insert(insertPIN);
+            insertResponse insertResponseObject;
+            try
+            {
+                insertResponseObject = snowClient.insert(insertPIN);
+                snowClient.Close();
+            }
+            catch
+            {
+                // A failed call leaves the channel unusable, so it is aborted rather than closed.
+                snowClient.Abort();
+                throw;
+            }
             // Logged after every successful insert, always under the "OrderDoc" sub-module. If the
             // insert throws, nothing is logged.
-            userlogin = new UserLoginDO
+            var userlogin = new UserLoginDO
             {
                 Application = "ePSBOT",
                 Name = string.Empty,

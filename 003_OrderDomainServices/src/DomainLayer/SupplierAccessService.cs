@@ -16,7 +16,6 @@ namespace OrderDomain.Services.DomainLayer
     public class SupplierAccessService:ISupplierAccessService
     {
 
-        private static UserLoginDO userlogin = new UserLoginDO();
         private ISession Session
         {
             get;
@@ -51,7 +50,7 @@ namespace OrderDomain.Services.DomainLayer
             // anything is logged.
             if (isSameContext | IsFindAllOrders)
             {
-                userlogin = new UserLoginDO
+                var userlogin = new UserLoginDO
                 {
                     Application = "ePSBOT",
                     Name = string.Empty,
