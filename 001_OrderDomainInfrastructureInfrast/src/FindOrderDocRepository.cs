@@ -219,10 +219,8 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             // With no rows, no file content is found and nothing is written or sent.
             if (binaryData != null)
             {
-                MemoryStream stream = new MemoryStream(binaryData);
                 var filePath = tempDir + fileName;
                 File.WriteAllBytes(filePath, binaryData);
-                stream.Close();
 
                 // The recipient comes from the contact's EMAIL column; a null address skips the
                 // mail but the file stays on disk.

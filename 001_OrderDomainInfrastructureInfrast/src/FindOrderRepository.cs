@@ -101,9 +101,9 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
             // Database errors are not caught here and reach the caller.
             using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["connectionStr"].ConnectionString))
             {
-                string orderQuery =
+                string userQuery =
                     "SELECT IDHANDLR, IDPORG, IDUSERID, NMHANDLR, CDHANDLR_CATEGORY, IDEMAIL FROM [dbserver.example].[EPSEDUC].[GPSDATA].[HANDLER] WHERE IDUSERID = @UserId AND CDHANDLR_CATEGORY != 'VAC' ";
-                using (SqlDataAdapter userAdapter = new SqlDataAdapter(orderQuery, connection))
+                using (SqlDataAdapter userAdapter = new SqlDataAdapter(userQuery, connection))
                 {
                     userAdapter.SelectCommand.Parameters.AddWithValue("@UserId", userId ?? string.Empty);
                     userAdapter.Fill(ds);

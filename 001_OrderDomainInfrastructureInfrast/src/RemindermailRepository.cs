@@ -49,7 +49,7 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
         /// <summary>
         /// This method updates the database to stop reminder mail
         /// </summary>
-        private static int OrderReminderMail(string orderNo, bool flag, string amendment, string userId, int i,
+        private static int OrderReminderMail(string orderNo, bool flag, string amendment, string userId, int updateStatus,
                                              SqlConnection connection)
         {
             if (flag)
@@ -66,10 +66,10 @@ namespace OrderDomain.Infrastructure.InfrastructureLayer.Repositories
                     cmd.ExecuteNonQuery();
                     // Counts one per executed update whatever the affected row count is, so a call
                     // matching no rows still returns 1.
-                    i++;
+                    updateStatus++;
                 }
             }
-            return i;
+            return updateStatus;
         }
     }
 }

@@ -32,7 +32,7 @@ namespace OrderDomain.Services.DomainLayer
         {
 
             var transactionOptions = new TransactionOptions { IsolationLevel = IsolationLevel.ReadCommitted, Timeout = new TimeSpan(0, 15, 0) };
-            IList<Main> list = new List<Main>();
+            IList<Main> list;
             using (var transactionScope = new TransactionScope(TransactionScopeOption.Required, transactionOptions))
             {
                 list = OrderDocRepository.FindOrderDocument(orderNo, orderVer, userId);

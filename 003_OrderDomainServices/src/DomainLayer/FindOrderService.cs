@@ -41,7 +41,7 @@ namespace OrderDomain.Services.DomainLayer
         {
 
             var transactionOptions = new TransactionOptions { IsolationLevel = IsolationLevel.ReadCommitted, Timeout = new TimeSpan(0, 15, 0) };
-            IList<Main> list = new List<Main>();
+            IList<Main> list;
             using (var transactionScope = new TransactionScope(TransactionScopeOption.Required, transactionOptions))
             {
                 list = OrderRepository.FindOrder(orderNo, amendment, userId);
@@ -75,7 +75,6 @@ namespace OrderDomain.Services.DomainLayer
         {
 
             var transactionOptions = new TransactionOptions { IsolationLevel = IsolationLevel.ReadCommitted, Timeout = new TimeSpan(0, 15, 0) };
-            Handler info = new Handler();
             using (var transactionScope = new TransactionScope(TransactionScopeOption.Required, transactionOptions))
             {
                 return OrderRepository.FindUserInfo(userId);

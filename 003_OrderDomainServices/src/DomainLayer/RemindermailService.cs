@@ -32,8 +32,7 @@ namespace OrderDomain.Services.DomainLayer
         /// </summary>
         public int StopRemindermail(string orderNo, bool flag, string amendment, string userId, bool isSameContext)
         {
-            int result;
-            result = ReminderRepository.StopRemindermail(orderNo, flag, amendment, userId);
+            int result = ReminderRepository.StopRemindermail(orderNo, flag, amendment, userId);
             // Logged under "Reminder" only when isSameContext is true. The stop itself happens
             // whatever the flag is.
             if (isSameContext)

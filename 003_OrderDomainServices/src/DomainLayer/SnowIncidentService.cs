@@ -38,7 +38,7 @@ namespace OrderDomain.Services.DomainLayer
             // The event repository is called while this object is being built, before the SOAP
             // insert. If the insert then throws, that event has already been created. Impact and
             // urgency are sent as decimal strings, so 2 becomes "2".
-            insert insertPIN = new insert()
+            insert newIncident = new insert()
             {
                 caller_id = userId,
                 u_event_id = eventRepository.CreateIncident(userId,  summary,  description, impact, urgency),
@@ -58,7 +58,7 @@ namespace OrderDomain.Services.DomainLayer
             insertResponse insertResponseObject;
             try
             {
-                insertResponseObject = snowClient.insert(insertPIN);
+                insertResponseObject = snowClient.insert(newIncident);
                 snowClient.Close();
             }
             catch

@@ -40,7 +40,7 @@ namespace OrderDomain.Services.DomainLayer
         public IList<Main> SupplierAccess(string userId, bool isSameContext, bool IsFindAllOrders)
         {
             var transactionOptions = new TransactionOptions { IsolationLevel = IsolationLevel.ReadCommitted, Timeout = new TimeSpan(0, 15, 0) };
-            IList<Main> list = new List<Main>();
+            IList<Main> list;
             using (var transactionScope = new TransactionScope(TransactionScopeOption.Required, transactionOptions))
             {
                 list = SuppAccessRepository.SupplierOrdersAccess(userId);
